@@ -99,6 +99,57 @@ namespace CyvoTor
 
 		private void cmdScanNow_Click(object sender, System.EventArgs e)
 		{
+			ComboPath theItem = (ComboPath)cmbSearchLocation.SelectedItem;
+			if (theItem == null || theItem.path == "Choose Location to Scan...")
+			{
+				cmdScanNow.DescriptionText = "Select the Location to Scan.";
+				return;
+			}
+
+			System.Collections.ArrayList oList = new System.Collections.ArrayList();
+			if (theItem.path == "All Local Hard Drives")
+			{
+				foreach (DriveInfo aDrive in DriveInfo.GetDrives())
+				{
+					if (aDrive.DriveType == DriveType.Fixed)
+					{
+						ReadUnwantedFiles(ref oList, aDrive.Name);
+					}
+				}
+			}
+			else
+			{
+				ReadUnwantedFiles(ref oList, theItem.path);
+			}
+
+			long lSize = 0;
+			foreach (string sFile in oList)
+			{
+				lSize += new FileInfo(sFile).Length;
+			}
+			cmdScanNow.DescriptionText = "Unwanted Files: " + oList.Count.ToString("#,##0") + ", Size: " + frmDriveCleaner.StrFormatByteSize(lSize);
+		}
+
+		/// <summary>
+		/// Adds the temporary files (*.tmp) in sPath and every folder under it. A folder that can't
+		/// be read is passed over, and a link to a folder is not entered.
+		/// </summary>
+		private void ReadUnwantedFiles(ref System.Collections.ArrayList aFiles, string sPath)
+		{
+			try
+			{
+				aFiles.AddRange(Directory.GetFiles(sPath, "*.tmp"));
+				foreach (string sFolder in Directory.GetDirectories(sPath))
+				{
+					if ((File.GetAttributes(sFolder) & FileAttributes.ReparsePoint) == 0)
+					{
+						ReadUnwantedFiles(ref aFiles, sFolder);
+					}
+				}
+			}
+			catch
+			{
+			}
 		}
 
         private void cmbSearchLocation_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -149,9 +200,9 @@ namespace CyvoTor
             {
                 if (aDrive.DriveType == DriveType.Fixed)
                 {
-                    path1 = new ComboPath("Local Hard Drive (" + aDrive.Name.Substring(0,aDrive.Name.LastIndexOf("\\")) + ")", aDrive.Name);
+                    path1 = new ComboPath("Local Hard Drive (" + aDrive.Name.Substring(0,aDrive.Name.LastIndexOf(Path.DirectorySeparatorChar)) + ")", aDrive.Name);
                     theBox.Items.Add(path1);
-                    sLocalHardDrives = sLocalHardDrives + "(" + aDrive.Name.Substring(0, aDrive.Name.LastIndexOf("\\")) + ") and ";
+                    sLocalHardDrives = sLocalHardDrives + "(" + aDrive.Name.Substring(0, aDrive.Name.LastIndexOf(Path.DirectorySeparatorChar)) + ") and ";
                 }
             }
 
