@@ -113,6 +113,11 @@ namespace CyvoTor
                     this.progressBar1.Value += 1;
 
                     fFileInfo = new System.IO.FileInfo(FileName);
+                    // A file removed since the listing adds nothing.
+                    if (!fFileInfo.Exists)
+                    {
+                        continue;
+                    }
                     oAppLength += fFileInfo.Length;
 
                     // The cluster size is fetched only once, from the first file, and is then used
@@ -819,12 +824,26 @@ namespace CyvoTor
         {
 
 
-            // Includes files in every nested subfolder. Paths are appended, so any entries already
+            // Includes files in every nested subfolder; a folder that can't be read, or is gone by
+            // the time it is reached, is passed over. Paths are appended, so any entries already
             // in aFiles are kept.
-            string[] asFiles = System.IO.Directory.GetFiles(sPath, "*", SearchOption.AllDirectories);
-            foreach (string sFile in asFiles)
+            try
             {
-                aFiles.Add(sFile);
+                string[] asFiles = System.IO.Directory.GetFiles(sPath, "*", SearchOption.TopDirectoryOnly);
+                foreach (string sFile in asFiles)
+                {
+                    aFiles.Add(sFile);
+                }
+                foreach (string sFolder in System.IO.Directory.GetDirectories(sPath))
+                {
+                    ReadFiles(ref aFiles, sFolder);
+                }
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+            catch (DirectoryNotFoundException)
+            {
             }
         }
 

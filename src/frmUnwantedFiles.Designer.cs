@@ -173,6 +173,7 @@ namespace CyvoTor
                         if (theItem.path == folderBrowserDialog1.SelectedPath)
                         {
                             bExists = true;
+                            cmbSearchLocation.SelectedItem = theItem;
                             break;
                         }
                     }
@@ -180,9 +181,9 @@ namespace CyvoTor
                     {
                         ComboPath theNewItem = new ComboPath(folderBrowserDialog1.SelectedPath, folderBrowserDialog1.SelectedPath);
                         cmbSearchLocation.Items.Add(theNewItem);
+                        cmbSearchLocation.SelectedItem = theNewItem;
                     }
 
-                    cmbSearchLocation.Text = folderBrowserDialog1.SelectedPath;
                     sSearchLocationSelected = folderBrowserDialog1.SelectedPath;
                 }
             }
