@@ -95,7 +95,6 @@ namespace CyvoTor
                 long oAppLength = 0;
                 long lBytesOnDiskTotal = 0;
                 long AllocationBlockSize = 0;
-                string FileName;
                 System.IO.FileInfo fFileInfo;
 
 
@@ -107,9 +106,8 @@ namespace CyvoTor
                 progressBar1.Maximum = oList.Count;
                 progressBar1.Value = 0;
 
-                foreach (string FileName_loopVariable in oList)
+                foreach (string FileName in oList)
                 {
-                    FileName = FileName_loopVariable;
                     this.progressBar1.Value += 1;
 
                     fFileInfo = new System.IO.FileInfo(FileName);
@@ -139,16 +137,14 @@ namespace CyvoTor
                     }
                     catch
                     {
-                        lBytesOnDiskTotal = lBytesOnDiskTotal + 0;
-
                     }
 
                 }
 
                 // Adds thousands separators, e.g. 12345 becomes "12,345".
-                this.lblTIFTotalFiles.Text = "Total Files: " + Convert.ToString(oList.Count.ToString("#,##0"));
-                this.lblTIFSize.Text = "Size: " + CyvoTor.frmDriveCleaner.StrFormatByteSize((long)oAppLength);
-                this.lblTIFSizeOnDisk.Text = "Size on disk: " + CyvoTor.frmDriveCleaner.StrFormatByteSize((long)lBytesOnDiskTotal);
+                this.lblTIFTotalFiles.Text = "Total Files: " + oList.Count.ToString("#,##0");
+                this.lblTIFSize.Text = "Size: " + StrFormatByteSize(oAppLength);
+                this.lblTIFSizeOnDisk.Text = "Size on disk: " + StrFormatByteSize(lBytesOnDiskTotal);
             }
 
         }
@@ -855,8 +851,7 @@ namespace CyvoTor
         {
             StringBuilder sb = new StringBuilder(20);
             StrFormatByteSize(fileSize, sb, 20);
-            string sRet = "";
-            sRet = Convert.ToString(sb);
+            string sRet = sb.ToString();
             sRet = sRet + " (" + fileSize.ToString("#,##0 bytes)");
             return sRet;
         }
