@@ -10,10 +10,6 @@ namespace CyvoTor
         public string name { get; set; }
         public string path { get; set; }
 
-        public ComboPath()
-        {
-        }
-
         public ComboPath(string name, string path)
         {
             this.name = name;

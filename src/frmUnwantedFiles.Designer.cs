@@ -191,7 +191,7 @@ namespace CyvoTor
 
         public void InitializeSearchLocations(ref System.Windows.Forms.ComboBox theBox)
         {
-            ComboPath path1 = new ComboPath();
+            ComboPath path1;
             theBox.ValueMember = "path";
             theBox.DisplayMember = "name";
             string sLocalHardDrives = "Local Hard Drives ";
